@@ -90,4 +90,17 @@ namespace GarmeRo
 			keyCode = new IntPtr(82);
 		}
 	}
+
+	internal static class Program
+	{
+		/// <summary>
+		/// Starts the program: sets NativeMethods up, then runs the message loop until it exits.
+		/// </summary>
+		[STAThread]
+		private static void Main()
+		{
+			NativeMethods.Initialize();
+			new ZalriVioRunner().Run();
+		}
+	}
 }
