@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
 using System.Resources;
-using System.Runtime.CompilerServices;
 
 namespace ZalriVio.Properties
 {
@@ -19,7 +18,6 @@ namespace ZalriVio.Properties
 
 		private static CultureInfo resourceCulture;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal Resources()
 		{
 		}

@@ -1,6 +1,5 @@
 using System.CodeDom.Compiler;
 using System.Configuration;
-using System.Runtime.CompilerServices;
 
 namespace ZalriVio.Properties
 {
@@ -9,7 +8,6 @@ namespace ZalriVio.Properties
 	{
 		private static Settings defaultInstance;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         static Settings()
         {
             defaultInstance = (Settings)SettingsBase.Synchronized(new Settings());
@@ -17,14 +15,12 @@ namespace ZalriVio.Properties
 
 		public static Settings Default
 		{
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
 			{
                 return defaultInstance;
 			}
 		}
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public Settings()
 		{
 		}
